@@ -277,7 +277,7 @@ namespace Youtube_Music_Downloader
                         string finalSaveLoc = downloadLoc;
 
                         if (cbxNumBefName.Checked)
-                            finalSaveLoc = downloadLoc.Insert((downloadLoc.LastIndexOf('\\') + 1), ((songInfo.getTrack() < 10 ? "0":"") + songInfo.getTrack().ToString()) + "-");
+                            finalSaveLoc = downloadLoc.Insert((downloadLoc.LastIndexOf(Path.DirectorySeparatorChar) + 1), ((songInfo.getTrack() < 10 ? "0":"") + songInfo.getTrack().ToString()) + "-");
 
                         // The conversion reads from the "-1.mp4" path, while the mp3 is written to
                         // the possibly renamed path, so the two names can differ.
