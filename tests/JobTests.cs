@@ -146,7 +146,8 @@ namespace Youtube_Music_Downloader.Tests
             string folder = StandIn.NewFolder("convert");
             StandIn.Ffmpeg("-f lavfi -i sine=duration=1 one.mp3", folder);
             StandIn.Ffmpeg("-f lavfi -i sine=duration=1 two.mp3", folder);
-            StandIn.Ffmpeg("-f lavfi -i sine=duration=1 sub/three.opus", StandIn.NewFolder("convert/sub") + "/..");
+            StandIn.NewFolder("convert/sub");
+            StandIn.Ffmpeg("-f lavfi -i sine=duration=1 sub/three.opus", folder);
             using (Form1 form = new Form1())
             {
                 form.Handle("btnConverter_Click");
