@@ -167,7 +167,7 @@ namespace Youtube_Music_Downloader
                             t.Start(new SongInfo(txtSongInfo.Text, (int)nudTrackNumber.Value));
                             // The queue count goes up only after Start succeeds. If Start throws,
                             // the count is left unchanged.
-                            downloadQue++;
+                            Interlocked.Increment(ref downloadQue);
                         }
                         catch
                         {
@@ -183,7 +183,7 @@ namespace Youtube_Music_Downloader
                         Thread t = new Thread(new ParameterizedThreadStart(SaveSong));
                         t.IsBackground = true;
                         t.Start(new SongInfo(txtSongInfo.Text, (int)nudTrackNumber.Value));
-                        downloadQue++;
+                        Interlocked.Increment(ref downloadQue);
                     }
                     catch
                     {
@@ -199,144 +199,154 @@ namespace Youtube_Music_Downloader
             // thread, so parallel downloads overwrite each other's values.
             progress = 10;
             SongInfo songInfo = (SongInfo)input;
-            YouTube youTube = YouTube.Default;
-            YouTubeVideo[] videoOptions = youTube.GetAllVideos(songInfo.getName()).ToArray<YouTubeVideo>();
-            YouTubeVideo video = youTube.GetVideo(songInfo.getName());
-            string downloadLoc = "";
-            progress = 20;
-            if (cbxBestQuality.Checked)
+            try
             {
-                foreach (YouTubeVideo yvideo in videoOptions)
+                YouTube youTube = YouTube.Default;
+                YouTubeVideo[] videoOptions = youTube.GetAllVideos(songInfo.getName()).ToArray<YouTubeVideo>();
+                YouTubeVideo video = youTube.GetVideo(songInfo.getName());
+                string downloadLoc = "";
+                progress = 20;
+                if (cbxBestQuality.Checked)
                 {
-                    // Only Opus streams with a higher bitrate than the current pick replace it, so
-                    // the result is the highest-bitrate Opus stream, or the default stream if none
-                    // is higher.
-                    if (yvideo.AudioFormat == AudioFormat.Opus && yvideo.AudioBitrate > video.AudioBitrate)
-                        video = yvideo;
-                }
-
-                DownloadYoutube(video, txtSaveDire.Text, true, 1);
-            }
-            else
-            {
-                if (cbxGetVideo.Checked)
-                {
-                    progress = 20;
-                    // The default stream is saved first as "-2" so it can serve as the audio
-                    // source. The H.264 pick below then overwrites video and is saved as "-1".
-                    DownloadYoutube(video, txtSaveDire.Text, false, 2);
-                    progress = 20;
                     foreach (YouTubeVideo yvideo in videoOptions)
                     {
-                        // Keeps the highest H.264 resolution up to 1080. The comparison is ">=",
-                        // so among equal resolutions the last one listed wins.
-                        if (yvideo.Format == VideoFormat.H264 && yvideo.Resolution <= 1080 && yvideo.Resolution >= video.Resolution)
+                        // An Opus stream replaces a pick that isn't Opus or has a lower bitrate, so the
+                        // result is the highest-bitrate Opus stream, or the default stream if there is
+                        // no Opus stream.
+                        if (yvideo.AudioFormat == AudioFormat.Opus && (video.AudioFormat != AudioFormat.Opus || yvideo.AudioBitrate > video.AudioBitrate))
                             video = yvideo;
                     }
 
-                    downloadLoc = DownloadYoutube(video, txtSaveDire.Text, false, 1);
-
-                    progress = 55;
-                    //Properly Handles Videos with audio
-                    var conv = FFmpeg.Conversions.New()
-                            .UseMultiThread(true)
-                            .AddParameter("-acodec copy -vcodec copy", ParameterPosition.PostInput);
-
-                    var videoStream = await FFmpeg.GetMediaInfo(downloadLoc + "-1.mp4");
-                    var audioStream = await FFmpeg.GetMediaInfo(downloadLoc + "-2.mp4");
-
-                    conv.OnProgress += (sender, args) =>
-                    {
-                        // Maps FFmpeg's 0–100 percent onto 55–89. For example, 50% gives 55 + 17 =
-                        // 72, so the bar stays below the 90 set after the mux.
-                        progress = (int)(55 + (args.Percent * 0.34));
-                    };
-
-                    // Muxes the first video stream of "-1.mp4" with the first audio stream of
-                    // "-2.mp4" into "name.mp4" without re-encoding. Both pieces must already be on
-                    // disk.
-                    await conv
-                        .AddStream<IStream>(videoStream.VideoStreams.FirstOrDefault(), audioStream.AudioStreams.FirstOrDefault())
-                        .SetOutput(downloadLoc + ".mp4")
-                        .SetOverwriteOutput(true)
-                        .Start();
-                    progress = 90;
-                    File.Delete(downloadLoc + "-2.mp4");
-                    File.Delete(downloadLoc + "-1.mp4");
-                    progress = 95;
-                    videoStream = null;
-                    audioStream = null;
+                    DownloadYoutube(video, txtSaveDire.Text, true, 1);
                 }
                 else
                 {
-                    try
+                    if (cbxGetVideo.Checked)
                     {
+                        progress = 20;
+                        // The default stream is saved first as "-2" so it can serve as the audio
+                        // source. The H.264 pick below then overwrites video and is saved as "-1".
+                        DownloadYoutube(video, txtSaveDire.Text, false, 2);
+                        progress = 20;
+                        foreach (YouTubeVideo yvideo in videoOptions)
+                        {
+                            // Keeps the highest H.264 resolution up to 1080. The comparison is ">=",
+                            // so among equal resolutions the last one listed wins.
+                            if (yvideo.Format == VideoFormat.H264 && yvideo.Resolution <= 1080 && yvideo.Resolution >= video.Resolution)
+                                video = yvideo;
+                        }
+
                         downloadLoc = DownloadYoutube(video, txtSaveDire.Text, false, 1);
 
                         progress = 55;
-                        string finalSaveLoc = downloadLoc;
+                        //Properly Handles Videos with audio
+                        var conv = FFmpeg.Conversions.New()
+                                .UseMultiThread(true)
+                                .AddParameter("-acodec copy -vcodec copy", ParameterPosition.PostInput);
 
-                        if (cbxNumBefName.Checked)
-                            finalSaveLoc = downloadLoc.Insert((downloadLoc.LastIndexOf(Path.DirectorySeparatorChar) + 1), ((songInfo.getTrack() < 10 ? "0":"") + songInfo.getTrack().ToString()) + "-");
+                        var videoStream = await FFmpeg.GetMediaInfo(downloadLoc + "-1.mp4");
+                        var audioStream = await FFmpeg.GetMediaInfo(downloadLoc + "-2.mp4");
 
-                        // The conversion reads from the "-1.mp4" path, while the mp3 is written to
-                        // the possibly renamed path, so the two names can differ.
-                        var audioStream = await FFmpeg.GetMediaInfo(downloadLoc + "-1.mp4");
+                        conv.OnProgress += (sender, args) =>
+                        {
+                            // Maps FFmpeg's 0–100 percent onto 55–89. For example, 50% gives 55 + 17 =
+                            // 72, so the bar stays below the 90 set after the mux.
+                            progress = (int)(55 + (args.Percent * 0.34));
+                        };
 
-                        await FFmpeg.Conversions.New()
-                            .AddStream(audioStream.AudioStreams.FirstOrDefault())
-                            .SetOutput(finalSaveLoc + ".mp3")
-                            .UseMultiThread(true)
+                        // Muxes the first video stream of "-1.mp4" with the first audio stream of
+                        // "-2.mp4" into "name.mp4" without re-encoding. Both pieces must already be on
+                        // disk.
+                        await conv
+                            .AddStream<IStream>(videoStream.VideoStreams.FirstOrDefault(), audioStream.AudioStreams.FirstOrDefault())
+                            .SetOutput(downloadLoc + ".mp4")
                             .SetOverwriteOutput(true)
                             .Start();
-                        
-                        progress = 60;
+                        progress = 90;
+                        File.Delete(downloadLoc + "-2.mp4");
                         File.Delete(downloadLoc + "-1.mp4");
-                        progress = 70;
+                        progress = 95;
+                        videoStream = null;
                         audioStream = null;
-
-                        using (Mp3 mp3 = new Mp3(finalSaveLoc + ".mp3", Mp3Permissions.ReadWrite))
+                    }
+                    else
+                    {
+                        try
                         {
-                            Id3Tag tag = mp3.GetTag(Id3TagFamily.FileStartTag);
-                            
-                            if (tag == null)
+                            downloadLoc = DownloadYoutube(video, txtSaveDire.Text, false, 1);
+
+                            progress = 55;
+                            string finalSaveLoc = downloadLoc;
+
+                            if (cbxNumBefName.Checked)
+                                finalSaveLoc = downloadLoc.Insert((downloadLoc.LastIndexOf(Path.DirectorySeparatorChar) + 1), ((songInfo.getTrack() < 10 ? "0":"") + songInfo.getTrack().ToString()) + "-");
+
+                            // The conversion reads from the "-1.mp4" path, while the mp3 is written to
+                            // the possibly renamed path, so the two names can differ.
+                            var audioStream = await FFmpeg.GetMediaInfo(downloadLoc + "-1.mp4");
+
+                            await FFmpeg.Conversions.New()
+                                .AddStream(audioStream.AudioStreams.FirstOrDefault())
+                                .SetOutput(finalSaveLoc + ".mp3")
+                                .UseMultiThread(true)
+                                .SetOverwriteOutput(true)
+                                .Start();
+                        
+                            progress = 60;
+                            File.Delete(downloadLoc + "-1.mp4");
+                            progress = 70;
+                            audioStream = null;
+
+                            using (Mp3 mp3 = new Mp3(finalSaveLoc + ".mp3", Mp3Permissions.ReadWrite))
                             {
-                                tag = new Id3Tag();
+                                Id3Tag tag = mp3.GetTag(Id3TagFamily.FileStartTag);
+                            
+                                if (tag == null)
+                                {
+                                    tag = new Id3Tag();
 
-                                // Version is set through reflection instead of a plain assignment.
-                                // A fresh tag is written as ID3v2.3.
-                                System.Reflection.PropertyInfo propinfo = typeof(Id3Tag).GetProperty("Version");
-                                propinfo.SetValue(tag, Id3Version.V230);
-                                propinfo = null;
+                                    // Version is set through reflection instead of a plain assignment.
+                                    // A fresh tag is written as ID3v2.3.
+                                    System.Reflection.PropertyInfo propinfo = typeof(Id3Tag).GetProperty("Version");
+                                    propinfo.SetValue(tag, Id3Version.V230);
+                                    propinfo = null;
+                                }
+                                progress = 80;
+
+                                tag.Title = video.Info.Title;
+                                tag.Band = video.Info.Author.Replace(" - Topic", "");
+                                // A track number of 0 means no track number, matching the tooltip on
+                                // the track label.
+                                if (songInfo.getTrack() != 0)
+                                    tag.Track.Value = songInfo.getTrack();
+
+                                mp3.WriteTag(tag, Id3.WriteConflictAction.Replace);
+
+                                progress = 90;
+                                tag = null;
+                                finalSaveLoc = null;
                             }
-                            progress = 80;
-
-                            tag.Title = video.Info.Title;
-                            tag.Band = video.Info.Author.Replace(" - Topic", "");
-                            // A track number of 0 means no track number, matching the tooltip on
-                            // the track label.
-                            if (songInfo.getTrack() != 0)
-                                tag.Track.Value = songInfo.getTrack();
-
-                            mp3.WriteTag(tag, Id3.WriteConflictAction.Replace);
-
-                            progress = 90;
-                            tag = null;
-                            finalSaveLoc = null;
+                        }
+                        catch
+                        {
+                            MessageBox.Show("Unable to download " + video.Info.Title, "Error");
                         }
                     }
-                    catch
-                    {
-                        MessageBox.Show("Unable to download " + video.Info.Title, "Error");
-                    }
                 }
+            }
+            catch
+            {
+                MessageBox.Show("Unable to download " + songInfo.getName(), "Error");
             }
             progress = 100;
 
             // The queue count drops only when the thread reaches this point, after every branch
             // has finished.
-            downloadQue--;
-            Thread.CurrentThread.Abort();
+            Interlocked.Decrement(ref downloadQue);
+            // After an await this runs on a pool thread, which is not the download thread and
+            // must not be aborted.
+            if (!Thread.CurrentThread.IsThreadPoolThread)
+                Thread.CurrentThread.Abort();
         }
 
         private string DownloadYoutube(YouTubeVideo video, string saveDir, bool isAudio, int num = 1)
@@ -473,6 +483,8 @@ namespace Youtube_Music_Downloader
                 }
             }
 
+            foreach (Process chrome in chromes)
+                chrome.Dispose();
             chromes = null;
             return text;
         }

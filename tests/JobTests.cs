@@ -76,6 +76,14 @@ namespace Youtube_Music_Downloader.Tests
 
                 string opus = Path.Combine(form.Get<TextBox>("txtSaveDire").Text, StandIn.CleanTitle + ".opus");
                 Assert.Equal(File.ReadAllBytes(Path.Combine(StandIn.Video, "a160.webm")), File.ReadAllBytes(opus));
+
+                // A video that can't be fetched shows an error and leaves the queue.
+                form.Get<TextBox>("txtSongInfo").Text = StandIn.Url.Replace("dQw4w9WgXcQ", "unknown");
+                form.Handle("btnDownload_Click");
+                Form error = null;
+                Ui.WaitFor(() => (error = Application.OpenForms.Cast<Form>().FirstOrDefault(open => open.Text == "Error")) != null);
+                error.Invoke(new MethodInvoker(error.Close));
+                form.WaitForDownloads();
             }
         }
 
