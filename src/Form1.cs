@@ -21,11 +21,11 @@ namespace Youtube_Music_Downloader
 {
     public partial class Form1 : Form
     {
-        private nint lockHandle;
+        private IntPtr lockHandle;
         private int progress = 0, lockID = 0, downloadQue = 0;
 
         [DllImport("user32.dll")]
-        static extern nint SendMessage(nint hWnd, int msg, nint wp, nint lp);
+        static extern IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wp, IntPtr lp);
 
         const int WM_APPCOMMAND = 0x319;
 
