@@ -202,7 +202,7 @@ namespace Youtube_Music_Downloader
             try
             {
                 YouTube youTube = YouTube.Default;
-                YouTubeVideo[] videoOptions = youTube.GetAllVideos(songInfo.getName()).ToArray<YouTubeVideo>();
+                YouTubeVideo[] videoOptions = youTube.GetAllVideos(songInfo.getName()).ToArray();
                 YouTubeVideo video = youTube.GetVideo(songInfo.getName());
                 string downloadLoc = "";
                 progress = 20;
