@@ -202,8 +202,8 @@ namespace Youtube_Music_Downloader
             try
             {
                 YouTube youTube = YouTube.Default;
-                YouTubeVideo[] videoOptions = youTube.GetAllVideos(songInfo.getName()).ToArray();
-                YouTubeVideo video = youTube.GetVideo(songInfo.getName());
+                YouTubeVideo[] videoOptions = youTube.GetAllVideos(songInfo.getUrl()).ToArray();
+                YouTubeVideo video = youTube.GetVideo(songInfo.getUrl());
                 string downloadLoc = "";
                 progress = 20;
                 if (cbxBestQuality.Checked)
@@ -336,7 +336,7 @@ namespace Youtube_Music_Downloader
             }
             catch
             {
-                MessageBox.Show("Unable to download " + songInfo.getName(), "Error");
+                MessageBox.Show("Unable to download " + songInfo.getUrl(), "Error");
             }
             progress = 100;
 
@@ -645,17 +645,17 @@ namespace Youtube_Music_Downloader
         /// </summary>
         private class SongInfo
         {
-            string name = "";
+            string url = "";
             int track = 0;
 
-            public SongInfo(string n, int t)
+            public SongInfo(string url, int track)
             {
-                name = n;
-                track = t;
+                this.url = url;
+                this.track = track;
             }
-            public string getName()
+            public string getUrl()
             {
-                return name;
+                return url;
             }
             public int getTrack()
             {
